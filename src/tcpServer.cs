@@ -1,0 +1,6 @@
+namespace Greencube_Terminal
+{
+    public class tcpServer
+    {
+    }
+}
