@@ -35,11 +35,9 @@ namespace Greencube_Terminal
         public string message { get; set; }
         public override String ToString()
         {
-            String result;
             // The summary leaves out txTimestamp and logs only the callsign, heard flag, delay and
             // message.
-            result = $"UHM::checkHeard::callsign={dxCallsign}, heard={heard}, deltatime={deltaTime}, message={message}";
-            return result;
+            return $"UHM::checkHeard::callsign={dxCallsign}, heard={heard}, deltatime={deltaTime}, message={message}";
         }
     }
 }
